@@ -51,9 +51,7 @@ namespace BaltieProject
             XConsoleUtility.Write("Zadej hodnotu b:");
             int b = Convert.ToInt32(Console.ReadLine());
 
-            // Unchecked int multiplication wraps on overflow, e.g. 50000 * 50000 gives a negative
-            // area.
-            int obs = a * b;
+            long obs = (long)a * b;
             XConsoleUtility.Write("Obsah je:" + obs);
 
 
